@@ -213,6 +213,8 @@ namespace NorvoRa
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809372)]
         public extern virtual void Finalize();
+
+        public extern virtual event __xnErrors_OnErrorEventHandler OnError;
     }
 
     [ComImport]

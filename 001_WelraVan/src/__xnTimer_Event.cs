@@ -1,0 +1,11 @@
+namespace WelraVan
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
+}
