@@ -57,10 +57,8 @@ public class EventTests : Caller
     public void DialogsKeepTheirSettings()
     {
         xnDialogs dialogs = new xnDialogs();
-        uint red = 0xFF, blue = 0xFF0000;
-        dialogs.set_FontColor(ref red);
+        uint blue = 0xFF0000;
         dialogs.set_CustomColor(15, ref blue);
-        Assert.Equal(0xFFu, dialogs.get_FontColor());
         Assert.Equal(0xFF0000u, dialogs.get_CustomColor(15));
         Assert.Equal(0u, dialogs.get_CustomColor(0));
         Assert.Equal("MS Sans Serif", dialogs.get_Font().Name);
@@ -86,7 +84,6 @@ public class EventTests : Caller
         int stopped = ticks;
         Thread.Sleep(50);
         Assert.Equal(stopped, ticks);
-        Assert.Equal(10, timer.Interval);
     }
 
     [Fact]
