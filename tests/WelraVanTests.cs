@@ -8,6 +8,9 @@ using Xunit;
 
 public class WelraVanTests : Caller
 {
+    // A service of this machine, as the services stand-in knows them.
+    private static readonly string name = Path.GetFileName(Directory.GetFiles("/etc/init.d").First());
+
     [Fact]
     public void NumbersTotalsALineWithItsDiscounts()
     {
@@ -170,7 +173,6 @@ public class WelraVanTests : Caller
     public void ServicesMoveOnlyThroughTheirStates()
     {
         xnServices services = new xnServices();
-        string name = Path.GetFileName(Directory.GetFiles("/etc/init.d").First());
         while (services.xnServiceStatus(name) != xn_eServiceStatus.SERVICE_STOPPED)
             services.xnSendToService(xn_eServiceActions.SERVICE_CONTROL_STOP, name);
         Assert.False(services.xnSendToService(xn_eServiceActions.SERVICE_CONTROL_PAUSE, name));
@@ -187,7 +189,6 @@ public class WelraVanTests : Caller
     public void UnknownServicesAreRefused()
     {
         xnServices services = new xnServices();
-        string name = Path.GetFileName(Directory.GetFiles("/etc/init.d").First());
         Assert.False(services.xnSendToService(xn_eServiceActions.SERVICE_START, "no-such-service"));
         Assert.False(services.xnSendToService(xn_eServiceActions.SERVICE_START, name, "another-computer"));
         Assert.ThrowsAny<Exception>(() => services.xnServiceStatus("no-such-service"));
