@@ -136,7 +136,7 @@ namespace NorvoRa
 
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4240)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     [Guid("83D6A4B9-FFD4-4DD3-AAED-312B9411E9DE")]
     public interface __xnErrors
     {
@@ -150,7 +150,7 @@ namespace NorvoRa
 
     [ComImport]
     [Guid("A8001274-582F-40D7-A031-A264CA57328A")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface _xnErrors
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -219,7 +219,7 @@ namespace NorvoRa
 
     [ComImport]
     [Guid("BC623D0E-C08D-41B2-9067-8463919AA62B")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface xnErrors___v0
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

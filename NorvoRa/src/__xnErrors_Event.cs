@@ -3,7 +3,7 @@ namespace NorvoRa
     using System.Runtime.InteropServices;
 
     [ComEventInterface(typeof(__xnErrors), typeof(__xnErrors_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface __xnErrors_Event
     {

@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("A94779D2-8F28-4B99-B8D2-59A87F1BCFA1"), ComImport, ClassInterface((short) 0), TypeLibType((short) 11)]
+    [Guid("A94779D2-8F28-4B99-B8D2-59A87F1BCFA1"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class xnNetworkClass : _xnNetwork, xnNetwork
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)][return: MarshalAs(UnmanagedType.BStr)]
@@ -41,7 +41,7 @@ namespace WelraVan
         public virtual extern string xnWhoCreatedMe();
     }
 
-    [Guid("EC81B395-5469-4395-B71A-DB9C1268AC46"), ClassInterface((short) 0), TypeLibType((short) 11), ComImport]
+    [Guid("EC81B395-5469-4395-B71A-DB9C1268AC46"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ComImport]
     public class xnNumbersClass : _xnNumbers, xnNumbers
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030010)]
@@ -88,14 +88,14 @@ namespace WelraVan
         public virtual extern string xnFormatNumber([In, MarshalAs(UnmanagedType.Struct)] object Value, [In] bool bThousandSeparator = false, [In] bool bCurrency = false, [In] short iNumberOfDecimal = -1);
     }
 
-    [Guid("FFE587BE-BEE8-4D6D-B020-8D1126A92EBD"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("FFE587BE-BEE8-4D6D-B020-8D1126A92EBD"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class xnProcessesClass : _xnProcesses, xnProcesses
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string xnWhoCreatedMe();
     }
 
-    [Guid("DA8C21DD-3032-4CA0-9007-B43D55496433"), ClassInterface((short) 0), TypeLibType((short) 11), ComImport]
+    [Guid("DA8C21DD-3032-4CA0-9007-B43D55496433"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ComImport]
     public class xnRegistryClass : _xnRegistry, xnRegistry
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)][return: MarshalAs(UnmanagedType.Struct)]
@@ -106,7 +106,7 @@ namespace WelraVan
         public virtual extern bool xnSetRegistryValue([In] xn_eHkey hkey, [In, MarshalAs(UnmanagedType.BStr)] string KeyName, [In, MarshalAs(UnmanagedType.BStr)] string ValueName, [In, MarshalAs(UnmanagedType.Struct), Out] ref object Value);
     }
 
-    [Guid("E2434CD9-4E1D-4A2F-B2AE-C458D41F35CF"), ClassInterface((short) 0), TypeLibType((short) 11), ComImport]
+    [Guid("E2434CD9-4E1D-4A2F-B2AE-C458D41F35CF"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ComImport]
     public class xnServicesClass : _xnServices, xnServices
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]

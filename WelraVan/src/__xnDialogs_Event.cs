@@ -3,7 +3,7 @@ namespace WelraVan
     using System;
     using System.Runtime.InteropServices;
 
-    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __xnDialogs_Event
     {
         event __xnDialogs_WMCommandEventHandler __xnDialogs_Event_WMCommand;

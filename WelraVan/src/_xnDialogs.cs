@@ -5,7 +5,7 @@ namespace WelraVan
     using System.Runtime.InteropServices;
     using stdole;
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("A81E564F-F10B-4046-8DC2-24361DCB6B7E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), Guid("A81E564F-F10B-4046-8DC2-24361DCB6B7E")]
     public interface _xnDialogs
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030027)]

@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("BF4C6B5C-AB65-473F-BEF5-7C8DBF29D881")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), Guid("BF4C6B5C-AB65-473F-BEF5-7C8DBF29D881")]
     public interface _xnTimer
     {
         [DispId(0x68030000)]

@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("EF3E9890-FEB6-4D65-84AF-67DAFD4CDD04"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("EF3E9890-FEB6-4D65-84AF-67DAFD4CDD04"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class xnGuiXPClass : _xnGuiXP, xnGuiXP
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)][return: MarshalAs(UnmanagedType.BStr)]

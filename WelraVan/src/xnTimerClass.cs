@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("C25BF2AB-04BA-43B7-981F-423FB1B0F31B"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2), ComSourceInterfaces("WelraVan.__xnTimer\0\0")]
+    [Guid("C25BF2AB-04BA-43B7-981F-423FB1B0F31B"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("WelraVan.__xnTimer\0\0")]
     public class xnTimerClass : _xnTimer, xnTimer, __xnTimer_Event
     {
         [DispId(0x68030000)]

@@ -4,7 +4,7 @@ namespace VBA
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("7B3C57A0-7B24-4BC2-9F99-C89B81A983B0"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("7B3C57A0-7B24-4BC2-9F99-C89B81A983B0"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface ErrObject
     {
         [DispId(0)]
