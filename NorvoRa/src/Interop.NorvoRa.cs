@@ -19,12 +19,10 @@ namespace NorvoRa
         public int m_dwCookie;
         public void OnError(int errNumber, string errDescription, string errSource, string errHelpFile, int errHelpContext, int lastDllError)
         {
-            if ((this.m_OnErrorDelegate != null))
+            if (this.m_OnErrorDelegate != null)
             {
                 this.m_OnErrorDelegate(errNumber, errDescription, errSource, errHelpFile, errHelpContext, lastDllError);
-                return;
             }
-            return;
         }
         internal __xnErrors_SinkHelper()
         {
@@ -40,35 +38,16 @@ namespace NorvoRa
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
-            System.Guid eventsGuid = new System.Guid(new byte[]{
-            185,
-            164,
-            214,
-            131,
-            212,
-            255,
-            211,
-            77,
-            170,
-            237,
-            49,
-            43,
-            148,
-            17,
-            233,
-            222});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            System.Guid eventsGuid = typeof(__xnErrors).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
-            return;
         }
         public void add_OnError(__xnErrors_OnErrorEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -83,27 +62,26 @@ namespace NorvoRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
         public void remove_OnError(__xnErrors_OnErrorEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
             {
-                if ((this.m_aEventSinkHelpers != null))
+                if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if ((0 < count))
+                    if (0 < count)
                     {
                         do
                         {
-                            __xnErrors_SinkHelper sinkHelper = ((__xnErrors_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                            if (((sinkHelper.m_OnErrorDelegate != null) && sinkHelper.m_OnErrorDelegate.Equals(handler)))
+                            __xnErrors_SinkHelper sinkHelper = (__xnErrors_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_OnErrorDelegate != null && sinkHelper.m_OnErrorDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if ((count == 1))
+                                if (count == 1)
                                 {
                                     System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
@@ -111,9 +89,9 @@ namespace NorvoRa
                                 }
                                 break;
                             }
-                            index = (index + 1);
+                            index = index + 1;
                         }
-                        while ((index < count));
+                        while (index < count);
                     }
                 }
             }
@@ -121,11 +99,10 @@ namespace NorvoRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-            return;
         }
         public __xnErrors_EventProvider(object eventSource)
         {
-            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(eventSource));
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
         public void Dispose()
         {

@@ -90,10 +90,8 @@ namespace WelraVan
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            Guid tempid = new Guid(new byte[] { 196, 251, 251, 251, 95, 209, 51, 75, 151, 107, 213, 254, 155, 160, 111, 183 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            Guid eventsGuid = typeof(__xnDialogs).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -434,10 +432,8 @@ namespace WelraVan
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            Guid tempid = new Guid(new byte[] { 157, 215, 200, 187, 128, 23, 44, 71, 174, 148, 170, 79, 156, 107, 184, 221 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            Guid eventsGuid = typeof(__xnTimer).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
