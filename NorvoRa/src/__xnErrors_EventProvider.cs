@@ -14,7 +14,7 @@ namespace NorvoRa
         {
             try
             {
-                if ((this.m_ConnectionPoint != null))
+                if (this.m_ConnectionPoint != null)
                 {
                     foreach (__xnErrors_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
                     {
